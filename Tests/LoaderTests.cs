@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DataTemplateInjection;
+using Xunit;
+
+namespace Tests
+{
+    public class CaseMarkingHandler : IDataTemplatesHandler
+    {
+        public IEnumerable<DataTemplateMetaData> GetDataTemplateDetails()
+        {
+            yield return new DataTemplateMetaData { Case = "TreeView", HandlerType = typeof(int) };
+            yield return new DataTemplateMetaData { Case = "MainView", HandlerType = typeof(string) };
+        }
+    }
+
+    public class LoaderTests
+    {
+        [Fact]
+        public void ScanCollectsEachHandlersTemplatesPerCase()
+        {
+            DataTemplateMetaDataLoader.InitList(AppContext.BaseDirectory);
+
+            var tree = DataTemplateMetaDataLoader.GetDetailsForCertainCase("TreeView").Select(c => c.HandlerType).ToList();
+            var main = DataTemplateMetaDataLoader.GetDetailsForCertainCase("MainView").Select(c => c.HandlerType).ToList();
+
+            Assert.Contains(typeof(int), tree);
+            Assert.DoesNotContain(typeof(string), tree);
+            Assert.Contains(typeof(string), main);
+            Assert.DoesNotContain(typeof(int), main);
+        }
+    }
+}
