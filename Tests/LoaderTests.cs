@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using DataTemplateInjection;
 using Xunit;
@@ -20,7 +21,10 @@ namespace Tests
         [Fact]
         public void ScanCollectsEachHandlersTemplatesPerCase()
         {
-            DataTemplateMetaDataLoader.InitList(AppContext.BaseDirectory);
+            // This test's handler alone: the add-ons beside the tests can't read their dictionaries without WPF.
+            var folder = Directory.CreateDirectory(Path.Combine(AppContext.BaseDirectory, "Scan")).FullName;
+            File.Copy(typeof(LoaderTests).Assembly.Location, Path.Combine(folder, "Tests.dll"), true);
+            DataTemplateMetaDataLoader.InitList(folder);
 
             var tree = DataTemplateMetaDataLoader.GetDetailsForCertainCase("TreeView").Select(c => c.HandlerType).ToList();
             var main = DataTemplateMetaDataLoader.GetDetailsForCertainCase("MainView").Select(c => c.HandlerType).ToList();

@@ -16,7 +16,7 @@ namespace DataTemplateInjection
 
         public static void InitList(string folder = null)
         {
-            // Only the first call scans; later calls, even with another folder, do nothing.
+            // Once a scan succeeds, later calls, even with another folder, do nothing.
             if (!_initiated)
             {
                 if (folder == null)
@@ -51,8 +51,9 @@ namespace DataTemplateInjection
                             }
                         }
                     }
-                    catch
+                    catch (BadImageFormatException)
                     {
+                        // Files that are not .NET assemblies are skipped; a failing add-on is not.
                     }
                 }
                 _initiated = true;
