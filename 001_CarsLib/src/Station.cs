@@ -11,7 +11,7 @@ namespace CarsLib
     /// <summary>
     /// The setter is private, so callers can add to or remove from the list but never replace it.
     /// </summary>
-    public List<StationModel> FamounsModels { get; private set; }
+    public List<StationModel> FamousModels { get; private set; }
 
     #region ICar Members
 
@@ -36,20 +36,20 @@ namespace CarsLib
       this.EngineSize = 2.0;
       this.BaggageSize = 250.3;
       // The list must be created before the Add calls below, or they would throw.
-      this.FamounsModels = new List<StationModel>();
-      this.FamounsModels.Add(new StationModel()
+      this.FamousModels = new List<StationModel>();
+      this.FamousModels.Add(new StationModel()
       {
         Name = "Oldsmobile Vista Cruiser",
         StartYear = 1964,
         EndYear = 1967
       });
-      this.FamounsModels.Add(new StationModel()
+      this.FamousModels.Add(new StationModel()
       {
         Name = "Volvo P455",
         StartYear = 1953,
         EndYear = 1969
       });
-      this.FamounsModels.Add(new StationModel()
+      this.FamousModels.Add(new StationModel()
       {
         Name = "Packard Station Sedan",
         StartYear = 1948,
