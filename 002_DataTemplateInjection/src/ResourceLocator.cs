@@ -16,8 +16,8 @@ namespace DataTemplateInjection
 
             // Builds a pack-style relative path, e.g. "Lib" and "Templates.xaml" give
             // "/Lib;component/Templates.xaml".
-            var pathSting = string.Format("/{0};component/{1}", assemblyName, resourceDictionary);
-            var resourcesUri = new Uri(pathSting, UriKind.Relative);
+            var pathString = string.Format("/{0};component/{1}", assemblyName, resourceDictionary);
+            var resourcesUri = new Uri(pathString, UriKind.Relative);
             IDictionaryEnumerator enumerator =
                 (Application.LoadComponent(resourcesUri) as ResourceDictionary).GetEnumerator();
 
