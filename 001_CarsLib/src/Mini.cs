@@ -24,7 +24,7 @@ namespace CarsLib
     public Mini()
     {
       // Defaults give a lower safety level than Station's 5.
-      this.SafetyLevel = (short)3;
+      this.SafetyLevel = 3;
       this.Name = "Mini";
       this.EngineSize = 1.2;
       this.MilesPerGallon = 50.0;

@@ -32,7 +32,7 @@ namespace CarsLib
     public Station()
     {
       this.Name = "Station Wagon";
-      this.SafetyLevel = (short)5;
+      this.SafetyLevel = 5;
       this.EngineSize = 2.0;
       this.BaggageSize = 250.3;
       // The list must be created before the Add calls below, or they would throw.
